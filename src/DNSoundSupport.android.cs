@@ -1,0 +1,83 @@
+using UnityEngine;
+using System;
+using System.Runtime.InteropServices;
+
+public class DNSoundSupport_android : DNSoundSupport_abstract {
+
+	private AndroidJavaObject plugin = null;
+
+	[DllImport("dnsound")]
+	private static extern int DNSound_SetFileNameList(string nameList, int listSize);
+
+	[DllImport("dnsound")]
+	private static extern void DNSound_DeleteFileNameList();
+
+	public override void CreateDoNotBackUpDirectory(string dirPath, string dirName)
+	{
+	}
+
+	public override void SetAudioSessionCategory(int audioSessionType)
+	{
+	}
+
+	public override int SetFileNameList(string nameList)
+	{
+		string tmp = nameList.Replace("\r", string.Empty).Replace("\r\n", string.Empty).Replace("\n", string.Empty);
+		return DNSound_SetFileNameList(tmp, tmp.Length);
+	}
+
+	public override void DeleteFileNameList()
+	{
+		DNSound_DeleteFileNameList();
+	}
+
+	public override void SetHeadsetPlugCallback(string objName, string funcName)
+	{
+		plugin = new AndroidJavaObject("com.garvetra.usndplugin.USndHeadsetReceiver");
+		if(plugin != null) {
+			try {
+				plugin.Call( "SetHeadsetPlugCallback", objName, funcName );
+			} catch(Exception e) {
+			}
+		} else {
+		}
+	}
+
+	public override bool IsMannerMode()
+	{
+		IntPtr cls  = AndroidJNI.FindClass("android/media/AudioManager");
+		IntPtr meth = AndroidJNI.GetMethodID(cls, "getRingerMode", "()I");
+		jvalue[] v = new jvalue[1];
+		IntPtr ptr = AndroidJNI.NewObject(cls,meth,v);
+		int mode = AndroidJNI.CallIntMethod(ptr, meth,v);
+		AndroidJNI.DeleteLocalRef(ptr);
+
+		return ( mode == 0 || mode == 1 ) ? true : false;
+	}
+
+	public override bool IsSpeaker()
+	{
+		IntPtr cls;
+		IntPtr meth;
+		jvalue[] v;
+		IntPtr ptr;
+
+		cls = AndroidJNI.FindClass("android/media/AudioManager");
+		meth = AndroidJNI.GetMethodID(cls, "isWiredHeadsetOn", "()Z");
+		v = new jvalue[1];
+		ptr = AndroidJNI.NewObject(cls,meth,v);
+		bool isWireHeadOn = AndroidJNI.CallBooleanMethod(ptr, meth,v);
+		AndroidJNI.DeleteLocalRef(ptr);
+		if(isWireHeadOn) return false;
+		
+		cls = AndroidJNI.FindClass("android/media/AudioManager");
+		meth = AndroidJNI.GetMethodID(cls, "isBluetoothA2dpOn", "()Z");
+		v = new jvalue[1];
+		ptr = AndroidJNI.NewObject(cls,meth,v);
+		bool isBtHeadOn = AndroidJNI.CallBooleanMethod(ptr, meth,v);
+		AndroidJNI.DeleteLocalRef(ptr);
+		if(isBtHeadOn) return false;
+
+		return true;
+	}
+}
