@@ -18,10 +18,12 @@ public class JobTests : DNSoundTest
 	[InlineData(RuntimePlatform.OSXEditor, "DNSound_mac")]
 	public void Job1_StartAndStopOnEachPlatform(RuntimePlatform platform, string platformClass)
 	{
+		FieldInfo assetManager = typeof(DNSound_android).GetField("assetManager", BindingFlags.NonPublic | BindingFlags.Static);
+		assetManager.SetValue(null, IntPtr.Zero);
 		Application.platform = platform;
 		Assert.Equal(DNSound.Resule_NoError, DNSound.InitSystemOption(1, MainTable, Dir, Dir));
 		Assert.Equal(platformClass, Field(typeof(DNSound), "dnsInst").GetType().Name);
-		Assert.Equal(platform == RuntimePlatform.Android, (IntPtr)Field(typeof(DNSound_android), "assetManager") != IntPtr.Zero);
+		Assert.Equal(platform == RuntimePlatform.Android, (IntPtr)assetManager.GetValue(null) != IntPtr.Zero);
 		Assert.Equal(DNSound.SystemStatus_Active, DNSound.GetSystemStatus());
 		Assert.Equal(DNSound.Resule_NoError, DNSound.Suspend());
 		Assert.Equal(DNSound.SystemStatus_Suspend, DNSound.GetSystemStatus());
