@@ -84,23 +84,15 @@ static Item *parentOf(Item *item)
 	return item->kind == LABEL || item->kind == CATEGORY ? find(item->kind + 1, item->parent) : NULL;
 }
 
-static void labelPath(Item *label, char *path)
-{
-	Table *t = &tables[label->table];
-	struct stat st;
-	if (t->download[0]) {
-		snprintf(path, PATH, "%s/%s", t->download, label->file);
-		if (stat(path, &st) == 0)
-			return;
-	}
-	snprintf(path, PATH, "%s/%s", t->sound, label->file);
-}
-
+/* the size of the label's file, -1 where it is not there */
 static int fileSize(Item *label)
 {
+	Table *t = &tables[label->table];
 	char path[PATH];
 	struct stat st;
-	labelPath(label, path);
+	snprintf(path, PATH, "%s/%s", t->download, label->file);
+	if (!t->download[0] || stat(path, &st) != 0)
+		snprintf(path, PATH, "%s/%s", t->sound, label->file);
 	return stat(path, &st) == 0 && S_ISREG(st.st_mode) ? (int)st.st_size : -1;
 }
 
@@ -120,11 +112,18 @@ static int live(Port *p)
 	return p->status == Playing || p->status == Paused;
 }
 
-static void stopWhere(int kind, int id)
+/* moves an instance on: Play -> Pause, Pause -> Play, Play or Pause -> Stop */
+static void move(Port *p, int to)
+{
+	if (to == Stopped ? live(p) : p->status == (to == Paused ? Playing : Paused))
+		p->status = to;
+}
+
+static void moveWhere(int kind, int id, int to)
 {
 	for (int i = 0; i < PORTS; i++)
-		if (live(&ports[i]) && belongs(&ports[i], kind, id))
-			ports[i].status = Stopped;
+		if (belongs(&ports[i], kind, id))
+			move(&ports[i], to);
 }
 
 /* stops the instances of the table's labels and forgets its entries */
@@ -133,7 +132,7 @@ static void dropTable(int t)
 	int n = 0;
 	for (int i = 0; i < nitems; i++)
 		if (items[i].table == t && items[i].kind == LABEL)
-			stopWhere(LABEL, items[i].id);
+			moveWhere(LABEL, items[i].id, Stopped);
 	for (int i = 0; i < nitems; i++)
 		if (items[i].table != t)
 			items[n++] = items[i];
@@ -253,7 +252,7 @@ static int setLoaded(Item *label, int loaded)
 			return InvalidOperation;
 	}
 	if (!loaded)
-		stopWhere(LABEL, label->id);
+		moveWhere(LABEL, label->id, Stopped);
 	label->loaded = loaded;
 	return NoError;
 }
@@ -346,18 +345,13 @@ static Port *port(int instanceId)
 	return &ports[instanceId - 1];
 }
 
-/* moves the matching instances from one status to another: Play -> Pause, Pause -> Play, live -> Stop */
 static int change(int kind, int id, int to)
 {
 	if (status == Terminate)
 		return NotInitialized;
 	if (kind != ALL && !find(kind, id))
 		return TagNotFound;
-	for (int i = 0; i < PORTS; i++) {
-		Port *p = &ports[i];
-		if (belongs(p, kind, id) && (to == Stopped ? live(p) : p->status == (to == Paused ? Playing : Paused)))
-			p->status = to;
-	}
+	moveWhere(kind, id, to);
 	return NoError;
 }
 
@@ -368,8 +362,7 @@ static int changeInstance(int instanceId, int to)
 	Port *p = port(instanceId);
 	if (!p)
 		return InvalidParam;
-	if (to == Stopped ? live(p) : p->status == (to == Paused ? Playing : Paused))
-		p->status = to;
+	move(p, to);
 	return NoError;
 }
 
@@ -697,10 +690,10 @@ int DNSound_SetFileNameList(const char *nameList, int listSize)
 {
 	if (status == Terminate)
 		return NotInitialized;
-	if (!nameList || listSize <= 0 || !nameList[0])
+	if (!nameList || !nameList[0])
 		return InvalidParam;
 	free(fileList);
-	fileList = strndup(nameList, listSize);
+	fileList = strdup(nameList);
 	return NoError;
 }
 
