@@ -48,6 +48,8 @@ static Port ports[PORTS];
 static int loads[MAX_LOADS][2], nloads;
 static char *fileList;
 
+void DNSound_DeleteFileNameList(void);
+
 static Item *find(int kind, int id)
 {
 	for (int i = 0; i < nitems; i++)
@@ -417,8 +419,7 @@ static int reset(void)
 	memset(tables, 0, sizeof tables);
 	memset(ports, 0, sizeof ports);
 	nitems = nloads = 0;
-	free(fileList);
-	fileList = NULL;
+	DNSound_DeleteFileNameList();
 	status = Terminate;
 	return NoError;
 }
