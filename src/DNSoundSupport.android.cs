@@ -38,9 +38,27 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 			try {
 				plugin.Call( "SetHeadsetPlugCallback", objName, funcName );
 			} catch(Exception e) {
+				throw;
 			}
 		} else {
 		}
+	}
+
+	private static IntPtr GetAudioManager()
+	{
+		IntPtr cls = AndroidJNI.FindClass("com/unity3d/player/UnityPlayer");
+		IntPtr fieldID = AndroidJNI.GetStaticFieldID(cls, "currentActivity", "Landroid/app/Activity;");
+		IntPtr activity = AndroidJNI.GetStaticObjectField(cls, fieldID);
+		AndroidJNI.DeleteLocalRef(cls);
+		cls = AndroidJNI.GetObjectClass(activity);
+		IntPtr meth = AndroidJNI.GetMethodID(cls, "getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;");
+		AndroidJNI.DeleteLocalRef(cls);
+		jvalue[] v = new jvalue[1];
+		v[0].l = AndroidJNI.NewStringUTF("audio");
+		IntPtr audioManager = AndroidJNI.CallObjectMethod(activity, meth, v);
+		AndroidJNI.DeleteLocalRef(v[0].l);
+		AndroidJNI.DeleteLocalRef(activity);
+		return audioManager;
 	}
 
 	public override bool IsMannerMode()
@@ -48,9 +66,10 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 		IntPtr cls  = AndroidJNI.FindClass("android/media/AudioManager");
 		IntPtr meth = AndroidJNI.GetMethodID(cls, "getRingerMode", "()I");
 		jvalue[] v = new jvalue[1];
-		IntPtr ptr = AndroidJNI.NewObject(cls,meth,v);
+		IntPtr ptr = GetAudioManager();
 		int mode = AndroidJNI.CallIntMethod(ptr, meth,v);
 		AndroidJNI.DeleteLocalRef(ptr);
+		AndroidJNI.DeleteLocalRef(cls);
 
 		return ( mode == 0 || mode == 1 ) ? true : false;
 	}
@@ -65,17 +84,19 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 		cls = AndroidJNI.FindClass("android/media/AudioManager");
 		meth = AndroidJNI.GetMethodID(cls, "isWiredHeadsetOn", "()Z");
 		v = new jvalue[1];
-		ptr = AndroidJNI.NewObject(cls,meth,v);
+		ptr = GetAudioManager();
 		bool isWireHeadOn = AndroidJNI.CallBooleanMethod(ptr, meth,v);
 		AndroidJNI.DeleteLocalRef(ptr);
+		AndroidJNI.DeleteLocalRef(cls);
 		if(isWireHeadOn) return false;
 		
 		cls = AndroidJNI.FindClass("android/media/AudioManager");
 		meth = AndroidJNI.GetMethodID(cls, "isBluetoothA2dpOn", "()Z");
 		v = new jvalue[1];
-		ptr = AndroidJNI.NewObject(cls,meth,v);
+		ptr = GetAudioManager();
 		bool isBtHeadOn = AndroidJNI.CallBooleanMethod(ptr, meth,v);
 		AndroidJNI.DeleteLocalRef(ptr);
+		AndroidJNI.DeleteLocalRef(cls);
 		if(isBtHeadOn) return false;
 
 		return true;

@@ -65,10 +65,11 @@ namespace UnityEngine
 
 	public struct jvalue
 	{
+		public IntPtr l;
 	}
 
-	// An Android device's JVM, as far as src/ asks it: handles are IntPtr, a class is its name, an object
-	// its class, a method or field its name.
+	// An Android device's JVM, as far as src/ asks it: handles are IntPtr, a class is its name, a string its
+	// text, an object its class, a method or field its name (a constructor's is "<init>").
 	public static class AndroidJNI
 	{
 		// The device's state, which the host's part sets.
@@ -95,7 +96,15 @@ namespace UnityEngine
 
 		public static IntPtr GetStaticFieldID(IntPtr clazz, string name, string sig) { return NewRef(name); }
 
-		public static IntPtr NewObject(IntPtr clazz, IntPtr methodID, jvalue[] args) { return NewRef(Ref(clazz)); }
+		public static IntPtr NewObject(IntPtr clazz, IntPtr methodID, jvalue[] args)
+		{
+			if (Ref(methodID) != "<init>") {
+				throw new MissingMethodException(Ref(clazz), "<init>");
+			}
+			return NewRef(Ref(clazz));
+		}
+
+		public static IntPtr NewStringUTF(string bytes) { return NewRef(bytes); }
 
 		public static IntPtr GetObjectClass(IntPtr obj) { return NewRef(Ref(obj)); }
 
@@ -113,6 +122,9 @@ namespace UnityEngine
 		{
 			if (Ref(obj) == "android/app/Activity" && Ref(methodID) == "getAssets") {
 				return NewRef("android/content/res/AssetManager");
+			}
+			if (Ref(obj) == "android/app/Activity" && Ref(methodID) == "getSystemService" && Ref(args[0].l) == "audio") {
+				return NewRef("android/media/AudioManager");
 			}
 			throw new MissingMethodException(Ref(obj), Ref(methodID));
 		}
