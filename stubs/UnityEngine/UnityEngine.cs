@@ -69,7 +69,7 @@ namespace UnityEngine
 	}
 
 	// An Android device's JVM, as far as src/ asks it: handles are IntPtr, a class is its name, a string its
-	// text, an object its class, a method or field its name (a constructor's is "<init>").
+	// text, an object its class, a method or field its name.
 	public static class AndroidJNI
 	{
 		// The device's state, which the host's part sets.
@@ -95,14 +95,6 @@ namespace UnityEngine
 		public static IntPtr GetMethodID(IntPtr clazz, string name, string sig) { return NewRef(name); }
 
 		public static IntPtr GetStaticFieldID(IntPtr clazz, string name, string sig) { return NewRef(name); }
-
-		public static IntPtr NewObject(IntPtr clazz, IntPtr methodID, jvalue[] args)
-		{
-			if (Ref(methodID) != "<init>") {
-				throw new MissingMethodException(Ref(clazz), "<init>");
-			}
-			return NewRef(Ref(clazz));
-		}
 
 		public static IntPtr NewStringUTF(string bytes) { return NewRef(bytes); }
 
