@@ -1103,14 +1103,14 @@ public class DNSound : MonoBehaviour
 		return dnsInst.GetMasterNum();
 	}
 
-	public static string GetMasterName(int masterName)
+	public static string GetMasterName(int masterId)
 	{
 		if (dnsInst == null)
 		{
 			return null;
 		}
 		
-		return dnsInst.GetMasterName(masterName);
+		return dnsInst.GetMasterName(masterId);
 	}
 
 	public static int GetStageNum()
