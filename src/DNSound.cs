@@ -180,9 +180,7 @@ public class DNSound : MonoBehaviour
 
 			IntPtr assetManager = AndroidJNI.CallObjectMethod (currentActivity, methodID, jv);
 
-			DNSound_android dnsInstAndroid = (DNSound_android)dnsInst;
-
-			dnsInstAndroid.SetAssetManager(assetManager);
+			((DNSound_android)dnsInst).SetAssetManager(assetManager);
 		}
 
 		return dnsInst.InitSystem(tableId, tableFilePath, soundPath);
@@ -230,9 +228,7 @@ public class DNSound : MonoBehaviour
 			
 			IntPtr assetManager = AndroidJNI.CallObjectMethod (currentActivity, methodID, jv);
 
-			DNSound_android dnsInstAndroid = (DNSound_android)dnsInst;
-			
-			dnsInstAndroid.SetAssetManager(assetManager);
+			((DNSound_android)dnsInst).SetAssetManager(assetManager);
 		}
 
 		return dnsInst.InitSystemOption(tableId, tableFilePath, soundPath, downloadPath);
