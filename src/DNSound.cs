@@ -1206,7 +1206,7 @@ public class DNSound : MonoBehaviour
 			}
 			return support.SetFileNameList(nameList);
 		}
-		return DNSound.Resule_InvalidOperation;
+		return Resule_InvalidOperation;
 	}
 
 	public static void DeleteFileNameList()
