@@ -22,8 +22,8 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 
 	public override int SetFileNameList(string nameList)
 	{
-		string tmp = nameList.Replace("\r", string.Empty).Replace("\r\n", string.Empty).Replace("\n", string.Empty);
-		return DNSound_SetFileNameList(tmp, tmp.Length);
+		string newList = nameList.Replace("\r", string.Empty).Replace("\r\n", string.Empty).Replace("\n", string.Empty);
+		return DNSound_SetFileNameList(newList, newList.Length);
 	}
 
 	public override void DeleteFileNameList()
