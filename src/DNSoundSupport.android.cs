@@ -37,7 +37,7 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 		if(plugin != null) {
 			try {
 				plugin.Call( "SetHeadsetPlugCallback", objName, funcName );
-			} catch(Exception e) {
+			} catch(Exception) {
 				throw;
 			}
 		} else {
