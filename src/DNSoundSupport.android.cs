@@ -71,7 +71,7 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 		AndroidJNI.DeleteLocalRef(ptr);
 		AndroidJNI.DeleteLocalRef(cls);
 
-		return ( mode == 0 || mode == 1 ) ? true : false;
+		return mode == 0 || mode == 1;
 	}
 
 	public override bool IsSpeaker()
