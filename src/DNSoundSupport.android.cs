@@ -66,9 +66,9 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 		IntPtr cls  = AndroidJNI.FindClass("android/media/AudioManager");
 		IntPtr meth = AndroidJNI.GetMethodID(cls, "getRingerMode", "()I");
 		jvalue[] v = new jvalue[1];
-		IntPtr ptr = GetAudioManager();
-		int mode = AndroidJNI.CallIntMethod(ptr, meth,v);
-		AndroidJNI.DeleteLocalRef(ptr);
+		IntPtr audioManager = GetAudioManager();
+		int mode = AndroidJNI.CallIntMethod(audioManager, meth,v);
+		AndroidJNI.DeleteLocalRef(audioManager);
 		AndroidJNI.DeleteLocalRef(cls);
 
 		return mode == 0 || mode == 1;
@@ -79,23 +79,23 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 		IntPtr cls;
 		IntPtr meth;
 		jvalue[] v;
-		IntPtr ptr;
+		IntPtr audioManager;
 
 		cls = AndroidJNI.FindClass("android/media/AudioManager");
 		meth = AndroidJNI.GetMethodID(cls, "isWiredHeadsetOn", "()Z");
 		v = new jvalue[1];
-		ptr = GetAudioManager();
-		bool isWireHeadOn = AndroidJNI.CallBooleanMethod(ptr, meth,v);
-		AndroidJNI.DeleteLocalRef(ptr);
+		audioManager = GetAudioManager();
+		bool isWireHeadOn = AndroidJNI.CallBooleanMethod(audioManager, meth,v);
+		AndroidJNI.DeleteLocalRef(audioManager);
 		AndroidJNI.DeleteLocalRef(cls);
 		if(isWireHeadOn) return false;
 		
 		cls = AndroidJNI.FindClass("android/media/AudioManager");
 		meth = AndroidJNI.GetMethodID(cls, "isBluetoothA2dpOn", "()Z");
 		v = new jvalue[1];
-		ptr = GetAudioManager();
-		bool isBtHeadOn = AndroidJNI.CallBooleanMethod(ptr, meth,v);
-		AndroidJNI.DeleteLocalRef(ptr);
+		audioManager = GetAudioManager();
+		bool isBtHeadOn = AndroidJNI.CallBooleanMethod(audioManager, meth,v);
+		AndroidJNI.DeleteLocalRef(audioManager);
 		AndroidJNI.DeleteLocalRef(cls);
 		if(isBtHeadOn) return false;
 
