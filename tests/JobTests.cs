@@ -55,7 +55,6 @@ public class JobTests : DNSoundTest
 	public void Job3_CallsBeforeInitSystem()
 	{
 		Application.platform = RuntimePlatform.LinuxPlayer;
-		int[] zero = { 0 }, loadEnd = { DNSound.TableLoadStatus_LoadEnd };
 		string[] skipped = { "InitSystem", "InitSystemOption", "SetFileNameList" };
 		foreach (MethodInfo method in typeof(DNSound).GetMethods(BindingFlags.Public | BindingFlags.Static).Where(m => !skipped.Contains(m.Name))) {
 			object[] args = method.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
