@@ -1,4 +1,4 @@
-// One test a job of the jobs list, through DNSound as a game calls it.
+// One test for each thing a game does with DNSound, called as a game calls it.
 using System;
 using System.IO;
 using System.Linq;
@@ -16,7 +16,7 @@ public class JobTests : DNSoundTest
 	[InlineData(RuntimePlatform.IPhonePlayer, "DNSound_ios")]
 	[InlineData(RuntimePlatform.Android, "DNSound_android")]
 	[InlineData(RuntimePlatform.OSXEditor, "DNSound_mac")]
-	public void Job1_StartAndStopOnEachPlatform(RuntimePlatform platform, string platformClass)
+	public void StartAndStopOnEachPlatform(RuntimePlatform platform, string platformClass)
 	{
 		FieldInfo assetManager = typeof(DNSound_android).GetField("assetManager", BindingFlags.NonPublic | BindingFlags.Static);
 		assetManager.SetValue(null, IntPtr.Zero);
@@ -36,7 +36,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job2_HostMessages()
+	public void HostMessages()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -52,7 +52,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job3_CallsBeforeInitSystem()
+	public void CallsBeforeInitSystem()
 	{
 		Application.platform = RuntimePlatform.LinuxPlayer;
 		string[] skipped = { "InitSystem", "InitSystemOption", "SetFileNameList" };
@@ -71,7 +71,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job4_MoreTables()
+	public void MoreTables()
 	{
 		Init();
 		string extra = Write("extra.txt", "category 40 extra 1\nlabel 400 extra 40 field.wav\nlabel 401 more 40 jump.wav\n");
@@ -101,7 +101,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job5_LoadingLabels()
+	public void LoadingLabels()
 	{
 		Init();
 		Assert.Equal(DNSound.Resule_NoError, DNSound.LoadLabel(100));
@@ -121,7 +121,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job6_Memory()
+	public void Memory()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -135,7 +135,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job7_Stages()
+	public void Stages()
 	{
 		Init();
 		Assert.Equal(1, DNSound.GetStageNum());
@@ -150,7 +150,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job8_Playing()
+	public void PlayingStartsInstances()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -166,7 +166,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job9_DuckingAndStartPosition()
+	public void DuckingAndStartPosition()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -181,7 +181,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job10_Stopping()
+	public void Stopping()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -206,7 +206,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job11_Pausing()
+	public void Pausing()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -238,7 +238,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job12_Volume()
+	public void Volume()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -258,7 +258,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job13_PanAndPitch()
+	public void PanAndPitch()
 	{
 		Init();
 		DNSound.LoadAll();
@@ -273,7 +273,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job14_WhatTheTablesHold()
+	public void WhatTheTablesHold()
 	{
 		Init();
 		Assert.Equal(4, DNSound.GetLabelNum());
@@ -286,7 +286,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job15_SoundFiles()
+	public void SoundFiles()
 	{
 		Init();
 		Assert.True(DNSound.IsExistLabelFile(101) && DNSound.IsExistLabelFileWithName("title"));
@@ -298,7 +298,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job16_OtherAudio()
+	public void OtherAudio()
 	{
 		Init();
 		Assert.False(DNSound.IsOtherAudioPlaying());
@@ -306,7 +306,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job17_DebugLogOnWindows()
+	public void DebugLogOnWindows()
 	{
 		string log = Path.Combine(Dir, "created.log");
 		DNSound.OutputDebugLog(log, true);
@@ -320,7 +320,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job18_IosDevice()
+	public void IosDevice()
 	{
 		Application.platform = RuntimePlatform.IPhonePlayer;
 		DNSound.CreateDoNotBackUpDirectory(Dir, "nobackup");
@@ -331,7 +331,7 @@ public class JobTests : DNSoundTest
 	}
 
 	[Fact]
-	public void Job19_AndroidDevice()
+	public void AndroidDevice()
 	{
 		Application.platform = RuntimePlatform.Android;
 		DNSound.SetHeadsetPlugCallback("Sound", "OnHeadsetPlug");

@@ -1,4 +1,4 @@
-// The rules, branches and error paths that the jobs rest on.
+// The rules, branches and error paths that what a game does with DNSound rests on.
 using System.IO;
 using UnityEngine;
 using Xunit;
