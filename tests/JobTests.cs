@@ -8,7 +8,7 @@ using Xunit;
 
 public class JobTests : DNSoundTest
 {
-	const int Play_ = DNSound.InstanceStatus_Play, Pause = DNSound.InstanceStatus_Pause, Stop = DNSound.InstanceStatus_Stop;
+	const int Playing = DNSound.InstanceStatus_Play, Paused = DNSound.InstanceStatus_Pause, Stopped = DNSound.InstanceStatus_Stop;
 
 	[Theory]
 	[InlineData(RuntimePlatform.WindowsEditor, "DNSound_pc")]
@@ -42,9 +42,9 @@ public class JobTests : DNSoundTest
 		DNSound.LoadAll();
 		int bgm = Play(100), se = Play(200);
 		behaviour.SendMessage("OnApplicationFocus", false);
-		Assert.Equal(new[] { Pause, Pause }, Statuses(bgm, se));
+		Assert.Equal(new[] { Paused, Paused }, Statuses(bgm, se));
 		behaviour.SendMessage("OnApplicationFocus", true);
-		Assert.Equal(new[] { Play_, Play_ }, Statuses(bgm, se));
+		Assert.Equal(new[] { Playing, Playing }, Statuses(bgm, se));
 		behaviour.SendMessage("OnDestroy");
 		Assert.Null(Field(typeof(DNSound), "dnsInst"));
 		Assert.Equal(DNSound.Result_NotInitialized, DNSound.GetSystemStatus());
@@ -161,7 +161,7 @@ public class JobTests : DNSoundTest
 			DNSound.PlayOptionWithName("hello", 0, 50, 0, -10, 0, 0, -100, 0, false, false)
 		};
 		Assert.Equal(new[] { 1, 2, 3, 4 }, instances);
-		Assert.Equal(new[] { Play_, Play_, Play_, Play_ }, Statuses(instances));
+		Assert.Equal(new[] { Playing, Playing, Playing, Playing }, Statuses(instances));
 		Assert.True(instances.All(DNSound.IsPlaying));
 	}
 
@@ -187,22 +187,22 @@ public class JobTests : DNSoundTest
 		DNSound.LoadAll();
 		int[] all = { Play(100), Play(100), Play(101), Play(200), Play(300), Play(300) };
 		Assert.Equal(DNSound.Resule_NoError, DNSound.Stop(all[0], 0));
-		Assert.Equal(new[] { Stop, Play_, Play_, Play_, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Stopped, Playing, Playing, Playing, Playing, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopLabelWithName("title", 0));
-		Assert.Equal(new[] { Stop, Stop, Play_, Play_, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Stopped, Stopped, Playing, Playing, Playing, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopCategory(20, 0));
-		Assert.Equal(new[] { Stop, Stop, Play_, Stop, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Stopped, Stopped, Playing, Stopped, Playing, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopMasterWithName("voice", 0));
-		Assert.Equal(new[] { Stop, Stop, Play_, Stop, Stop, Stop }, Statuses(all));
+		Assert.Equal(new[] { Stopped, Stopped, Playing, Stopped, Stopped, Stopped }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopAll(0));
-		Assert.Equal(new[] { Stop, Stop, Stop, Stop, Stop, Stop }, Statuses(all));
+		Assert.Equal(new[] { Stopped, Stopped, Stopped, Stopped, Stopped, Stopped }, Statuses(all));
 
 		all = new[] { Play(100), Play(101), Play(200) };
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopLabel(101, 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopCategoryWithName("se", 0));
-		Assert.Equal(new[] { Play_, Stop, Stop }, Statuses(all));
+		Assert.Equal(new[] { Playing, Stopped, Stopped }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.StopMaster(1, 0));
-		Assert.Equal(new[] { Stop, Stop, Stop }, Statuses(all));
+		Assert.Equal(new[] { Stopped, Stopped, Stopped }, Statuses(all));
 	}
 
 	[Fact]
@@ -213,28 +213,28 @@ public class JobTests : DNSoundTest
 		int[] all = { Play(100), Play(101), Play(200), Play(300) };
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPause(all[0], 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseLabelWithName("field", 0));
-		Assert.Equal(new[] { Pause, Pause, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Paused, Paused, Playing, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPause(all[0], 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseLabel(101, 0));
-		Assert.Equal(new[] { Play_, Play_, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Playing, Playing, Playing, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseLabel(200, 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseCategoryWithName("bgm", 0));
-		Assert.Equal(new[] { Pause, Pause, Pause, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Paused, Paused, Paused, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseCategory(10, 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseLabelWithName("jump", 0));
-		Assert.Equal(new[] { Play_, Play_, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Playing, Playing, Playing, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseCategory(20, 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseMaster(2, 0));
-		Assert.Equal(new[] { Play_, Play_, Pause, Pause }, Statuses(all));
+		Assert.Equal(new[] { Playing, Playing, Paused, Paused }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseCategoryWithName("se", 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseMasterWithName("voice", 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseMasterWithName("main", 0));
-		Assert.Equal(new[] { Pause, Pause, Pause, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Paused, Paused, Paused, Playing }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseMaster(1, 0));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OnPauseAll(0));
-		Assert.Equal(new[] { Pause, Pause, Pause, Pause }, Statuses(all));
+		Assert.Equal(new[] { Paused, Paused, Paused, Paused }, Statuses(all));
 		Assert.Equal(DNSound.Resule_NoError, DNSound.OffPauseAll(0));
-		Assert.Equal(new[] { Play_, Play_, Play_, Play_ }, Statuses(all));
+		Assert.Equal(new[] { Playing, Playing, Playing, Playing }, Statuses(all));
 	}
 
 	[Fact]
