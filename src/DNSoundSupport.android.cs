@@ -35,11 +35,7 @@ public class DNSoundSupport_android : DNSoundSupport_abstract {
 	{
 		plugin = new AndroidJavaObject("com.garvetra.usndplugin.USndHeadsetReceiver");
 		if(plugin != null) {
-			try {
-				plugin.Call( "SetHeadsetPlugCallback", objName, funcName );
-			} catch(Exception) {
-				throw;
-			}
+			plugin.Call( "SetHeadsetPlugCallback", objName, funcName );
 		} else {
 		}
 	}
