@@ -1,4 +1,4 @@
-// The rules, branches and error paths that what a game does with DNSound rests on.
+// The rules, branches and error paths beneath what a game does with DNSound.
 using System.IO;
 using UnityEngine;
 using Xunit;
